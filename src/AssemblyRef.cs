@@ -2,6 +2,13 @@ using System;
 using Infragistics.Shared;
 using System.Security.Permissions;
 using System.Reflection;
+using Infragistics;
+
+[assembly: AssemblyTitle(AssemblyRef.AssemblyName + AssemblyRef.ProductTitleSuffix)]
+[assembly: AssemblyDescription(AssemblyRef.AssemblyDescriptionBase)]
+[assembly: AssemblyConfiguration(AssemblyRef.Configuration)]
+[assembly: AssemblyProduct(AssemblyRef.AssemblyProduct)]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
 
 namespace Infragistics
 {

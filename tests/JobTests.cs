@@ -1,4 +1,6 @@
+using Infragistics;
 using Infragistics.Shared;
+using System.Reflection;
 using Xunit;
 
 /// <summary>
@@ -15,5 +17,14 @@ public class JobTests
 		ResourceCustomizerLocator.Customizer.SetCustomizedString("A", "Custom");
 		Assert.Equal("Custom", ResourceCustomizerLocator.Customizer.GetCustomizedString("A"));
 		Assert.Null(ResourceCustomizerLocator.Customizer.GetCustomizedString("B"));
+	}
+
+	/// <summary>
+	/// The assembly carries the product that AssemblyRef holds.
+	/// </summary>
+	[Fact]
+	public void AssemblyCarriesProduct()
+	{
+		Assert.Equal(AssemblyRef.AssemblyProduct, typeof(AssemblyRef).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product);
 	}
 }
