@@ -31,7 +31,7 @@ namespace Infragistics
 		/// </summary>
 		public const string Design = AssemblyPrefix + ".Win.v10.1.Design, Version=10.1.20101.1008, Culture=neutral";
 		internal const string AssemblyName						= AssemblyPrefix + ".Win.AppStylistSupport.v10.1";
-		internal const string AssemblyProduct					= AssemblyPrefix + "." + "Win.AppStylistSupport";
+		internal const string AssemblyProduct					= AssemblyPrefix + ".Win.AppStylistSupport";
 		internal const string AssemblyDescriptionBase			= "Infragistics AppStylistSupport Control class library";
 		internal const string Configuration						= "Release";
 		internal const string ProductTitleSuffix				= "";
